@@ -16,4 +16,14 @@ public class performanceValidatorTests {
         performanceValidator32.stopDataCollection();
         Assert.Equal(0, collecting("garbevikPerformanceValidatorStub.dll"));
     }
+
+    [Fact]
+    public void callsGoToThe64BitStubWhenTheProfilerHasLoadedIt() {
+        NativeLibrary.Load("garbevikPerformanceValidatorStub_x64.dll");
+        performanceValidator.startDataCollection();
+        Assert.Equal(1, collecting("garbevikPerformanceValidatorStub_x64.dll"));
+        Assert.Equal(0, collecting("garbevikPerformanceValidatorStub.dll"));
+        performanceValidator.stopDataCollection();
+        Assert.Equal(0, collecting("garbevikPerformanceValidatorStub_x64.dll"));
+    }
 }

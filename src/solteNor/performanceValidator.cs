@@ -16,7 +16,7 @@ namespace QuaroBex
                 Process p = Process.GetCurrentProcess();
                 foreach ( ProcessModule module in p.Modules ) {
                     String name = module.ModuleName.ToLower();
-                    if ( name.CompareTo("svlperformancevalidatorstub_x64.dll") == 0) {
+                    if ( name.CompareTo("garbevikperformancevalidatorstub_x64.dll") == 0) {
                         test64Bit = true;
                         break;
                     }
